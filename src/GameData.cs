@@ -1,0 +1,4 @@
+public class GameData {
+	public static int resetted;
+	public static bool isStop;
+}
